@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Basics;
-using SharedBasics;
 using KIBasic;
 using SharedUI;
 using DataBase;
@@ -401,9 +400,8 @@ namespace ElneTro
             int num = this.SelectedProjects.Count;
             if (num > 0)
             {
-                // FileInfo.ToString gives the path it was created with. It is appended to the
-                // existing-projects directory, which assumes that path is a bare file name.
-                data = this.SelectedProjects[0].ToString();
+                // The project's file name is appended to the existing-projects directory.
+                data = this.SelectedProjects[0].Name;
             }
             if (data != null && selected)
             {
@@ -461,7 +459,7 @@ namespace ElneTro
                 }
                 if (CommonFormElementsAbstract.CurrentForm is OProgramu.frmOProgramu || CommonFormElementsAbstract.CurrentForm is OProgramu.frmOVerziji || CommonFormElementsAbstract.CurrentForm is OProgramu.frmOSponzorima || CommonFormElementsAbstract.CurrentForm is OProgramu.frmSistemskiZahtjevi || CommonFormElementsAbstract.CurrentForm is OProgramu.frmLicenca)
                 {
-                    tabIndex = global::RibbonControl.RibbonController.GetTabIndex("O Programu");
+                    tabIndex = global::RibbonControl.RibbonController.GetTabIndex("O programu");
                 }
                 if (tabIndex != -1)
                 {

@@ -1,47 +1,9 @@
 using Ionic.Zip;
-using TorveDex;
-using ElneTro.AutoUpdate;
-using ElneTro.Components;
-using ElneTro.EnergetskiCertifikat;
-using ElneTro.ErrorHandling;
-using ElneTro.GradjevniDijelovi;
-using ElneTro.GraniceIzmedjuZona;
-using ElneTro.KlimatskiPodaci;
-using ElneTro.Materijali;
-using ElneTro.MainParent;
-using ElneTro.MainProperties;
-using ElneTro.OProgramu;
-using ElneTro.Otvori;
-using ElneTro.PotrebnaEnergija;
-using ElneTro.PrijenosToplinePrekoTla;
-using ElneTro.PrintingManager;
-using ElneTro.PrintingCommons;
-using ElneTro.Projekt;
-using ElneTro.ProjectExisting;
-using ElneTro.ProjectNew;
-using ElneTro.ProjectZone;
-using ElneTro.RezultatProracuna;
-using ElneTro.TermotehnickiSustav;
-using ElneTro.ToplinskiDobici;
-using ElneTro.ToplinskiGubici;
-using ElneTro.ToplinskiMostovi;
-using ElneTro.TransmisijskiGubici;
-using ElneTro.ZastitaOdSuncevogZracenja;
-using ElneTro.KomentarManager;
-using SharedProracuni;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TorveDex.FileUtils;
-using ElneTro.SharedBasics.EnergetskiCertifikat;
-using ElneTro.SharedProracuni.MeteoroloskiPodaciKomplet;
-using ElneTro.SharedBasics.Materijali;
-using ElneTro.SharedBasics.KlimatskiPodaci;
-using ElneTro.SharedBasics.NadogradnjaProductMessenger;
-using ElneTro.ProjectOpen;
-using ElneTro.SharedUI;
 
 
 
@@ -687,7 +649,7 @@ namespace ElneTro
             this.rbtnPDF_Kosi_32.AltKey = null;
             this.rbtnPDF_Kosi_32.DropDownArrowDirection = System.Windows.Forms.RibbonArrowDirection.Down;
             this.rbtnPDF_Kosi_32.DropDownArrowSize = new System.Drawing.Size(5, 3);
-            this.rbtnPDF_Kosi_32.ExtraTag = @"Obvivel_Insulation_Kosi_krovovi\2.6.0.Sindra_1vent_presjek";
+            this.rbtnPDF_Kosi_32.ExtraTag = @"Obvivel_Insulation_Kosi_krovovi\2.6.0.Sindra_1vent_presjek.pdf";
             this.rbtnPDF_Kosi_32.Image = ((System.Drawing.Image)(resources.GetObject("rbtnPDF_Kosi_1.Image")));
             this.rbtnPDF_Kosi_32.ImageSize = 32;
             this.rbtnPDF_Kosi_32.SmallImage = ((System.Drawing.Image)(resources.GetObject("rbtnPDF_Kosi_1.SmallImage")));

@@ -7,11 +7,7 @@ using Basics;
 using DataBase;
 using Ionic.Zip;
 using KIBasic;
-using ErrorHandling.KIBasicExceptions;
-using DevComponents.DotNetBar;
 using Application = System.Windows.Forms.Application;
-using menu = KIBasic.ManagerMenuKomponente;
-using WinFormsNative;
 
 namespace ElneTro
 {
@@ -323,27 +319,27 @@ namespace ElneTro
         /// </summary>
         private void SubscribeEvents()
         {
-            Events.ExistingProjectDblClicked += OpenExistingProject;
-            Events.ExistingProjectDelete += DeleteExistingProject;
-            Events.ProjectsImport += ImportProjects;
-            Events.ProjectsExport += ExportProjects;
-            Events.comProjectStateChanged += Events_comProjectStateChanged;
+            KIBasic.Events.ExistingProjectDblClicked += OpenExistingProject;
+            KIBasic.Events.ExistingProjectDelete += DeleteExistingProject;
+            KIBasic.Events.ProjectsImport += ImportProjects;
+            KIBasic.Events.ProjectsExport += ExportProjects;
+            KIBasic.Events.comProjectStateChanged += Events_comProjectStateChanged;
             SharedGlobals.Instance.ActiveInterfaceChanged += Globals_ActiveInterfaceChanged;
-            Events.RibbonAdding += Events_RibbonAdding;
-            Events.RibbonRemoving += Events_RibbonRemoving;
+            KIBasic.Events.RibbonAdding += Events_RibbonAdding;
+            KIBasic.Events.RibbonRemoving += Events_RibbonRemoving;
             SharedUI.CommonFormElementsAbstract.CurrentFormChanged += CommonFormElements_CurrentFormChanged;
         }
 
         private void UnSubscribeEvents()
         {
-            Events.ExistingProjectDblClicked -= OpenExistingProject;
-            Events.ExistingProjectDelete -= DeleteExistingProject;
-            Events.ProjectsImport -= ImportProjects;
-            Events.ProjectsExport -= ExportProjects;
-            Events.comProjectStateChanged -= Events_comProjectStateChanged;
+            KIBasic.Events.ExistingProjectDblClicked -= OpenExistingProject;
+            KIBasic.Events.ExistingProjectDelete -= DeleteExistingProject;
+            KIBasic.Events.ProjectsImport -= ImportProjects;
+            KIBasic.Events.ProjectsExport -= ExportProjects;
+            KIBasic.Events.comProjectStateChanged -= Events_comProjectStateChanged;
             SharedGlobals.Instance.ActiveInterfaceChanged -= Globals_ActiveInterfaceChanged;
-            Events.RibbonAdding -= Events_RibbonAdding;
-            Events.RibbonRemoving -= Events_RibbonRemoving;
+            KIBasic.Events.RibbonAdding -= Events_RibbonAdding;
+            KIBasic.Events.RibbonRemoving -= Events_RibbonRemoving;
             SharedUI.CommonFormElementsAbstract.CurrentFormChanged -= CommonFormElements_CurrentFormChanged;
         }
 
@@ -581,7 +577,7 @@ namespace ElneTro
             // takes.
             var tag = (sender as RibbonOrbRecentItem).Tag;
             FileInfo file = tag as FileInfo;
-            Events.OnExistingProjectDblClicked(this, file);
+            KIBasic.Events.OnExistingProjectDblClicked(this, file);
         }
 
         #endregion

@@ -218,9 +218,9 @@ namespace ElneTro
                 DialogIcons.Warning, true ) == DialogResult.Yes
             )
             {
-                // Disables delete before removing the last zone, so the project cannot be left
-                // without a zone through further clicks.
-                if( Proracuni.Zone.ZonaCollection.Instance.Count == 1 )
+                // Disables delete when the zone about to be removed leaves the last one, so the
+                // project cannot be left without a zone through further clicks.
+                if( Proracuni.Zone.ZonaCollection.Instance.Count == 2 )
                     rbtnObrisiZonu.Enabled = false;
                 // The zone removed is the current row of the zone form's binding source, not the
                 // active zone on the ribbon.

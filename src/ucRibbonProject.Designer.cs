@@ -84,7 +84,7 @@ namespace ElneTro
 
         private void Events_IspisEnergetskogCertifikata(object sender, System.EventArgs e)
         {
-            Events.OnRibbonSelecting("Ispisi");
+            KIBasic.Events.OnRibbonSelecting("Ispisi");
             System.Windows.Forms.Application.DoEvents();
             this.rbtnIspisEnergetskogCertifikata_Click(null, null);
         }

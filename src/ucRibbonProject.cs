@@ -13,23 +13,7 @@ using Basics;
 using Proracuni;
 using Proracuni.Zone;
 using Proracuni.ProjectNew;
-using Proracuni.ProjectZone;
-using Proracuni.GradjevniDijelovi;
-using Proracuni.KlimatskiPodaci;
-using Proracuni.Otvori;
-using Proracuni.PrijenosPrekoTla;
-using Proracuni.RezultatProracuna;
-using Proracuni.ToplinskiDobici;
-using Proracuni.ToplinskiGubici;
-using Proracuni.ZastitaSunca;
-using Proracuni.TransmisijskiGubici;
-using Proracuni.GraniceZona;
 
-using ElneTro.ErrorHandling;
-using ElneTro.Materijali;
-using ElneTro.PostavkeAplikacije;
-using ElneTro.OProgramu;
-using ElneTro.Stampanje;
 
 namespace ElneTro
 {

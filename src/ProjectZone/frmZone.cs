@@ -1,0 +1,53 @@
+using System.Windows.Forms;
+using Proracuni.Zone;
+
+namespace ProjectZone
+{
+    /// <summary>
+    /// Zone projekta: naziv i vrsta svake zone. Odabrani redak je zona koju briše "Obriši".
+    /// </summary>
+    public class frmZone : Form
+    {
+        public BindingSource ZonaCollectionBindingSource = new BindingSource();
+
+        private readonly DataGridViewComboBoxColumn colVrstaZone = new DataGridViewComboBoxColumn
+        {
+            HeaderText = "Vrsta zone",
+            DataPropertyName = "IdVrsteZone",
+            DisplayMember = "Naziv",
+            ValueMember = "Id",
+            Width = 200
+        };
+
+        public frmZone()
+        {
+            Text = "Zone";
+            DataGridView dgvZone = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AutoGenerateColumns = false,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false
+            };
+            dgvZone.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Naziv zone", DataPropertyName = "NazivZone", Width = 300 });
+            dgvZone.Columns.Add(colVrstaZone);
+            dgvZone.DataSource = ZonaCollectionBindingSource;
+            Controls.Add(dgvZone);
+        }
+
+        /// <summary>
+        /// Kad se obrazac prikaže, pokazuje zone otvorenog projekta.
+        /// </summary>
+        protected override void OnParentChanged(System.EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null && ZonaCollectionBindingSource.DataSource != ZonaCollection.Instance)
+            {
+                colVrstaZone.DataSource = ZonaCollection.Instance.VrsteZone;
+                ZonaCollectionBindingSource.DataSource = ZonaCollection.Instance;
+            }
+        }
+    }
+}
