@@ -168,17 +168,22 @@ namespace DataBase
         }
 
         /// <summary>
-        /// Sprema izmjene tablice natrag u trenutnu bazu (naredbe gradi SqliteCommandBuilder iz upita).
+        /// Sprema izmjene tablice natrag u trenutnu bazu (naredbe gradi SqliteCommandBuilder iz
+        /// upita; prvi stupac upita je ključ tablice, a novi redak u njemu dobiva Id iz baze).
         /// </summary>
         public static void SaveTable(DataTable table, string sql)
         {
             using (SqliteDataAdapter adapter = new SqliteDataAdapter(sql, Connection))
             using (SqliteCommandBuilder builder = new SqliteCommandBuilder(adapter))
             {
-                // Novi redak dobiva Id koji mu je dala baza, da bi ga kasnije izmjene pronašle.
-                adapter.InsertCommand = builder.GetInsertCommand();
-                adapter.InsertCommand.CommandText += "; SELECT last_insert_rowid() AS Id";
-                adapter.InsertCommand.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
+                builder.ConflictOption = ConflictOption.OverwriteChanges;
+                adapter.RowUpdated += (sender, e) =>
+                {
+                    if (e.StatementType == StatementType.Insert)
+                    {
+                        e.Row[0] = ExecuteScalar("SELECT last_insert_rowid()");
+                    }
+                };
                 adapter.Update(table);
             }
         }

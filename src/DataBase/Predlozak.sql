@@ -32,7 +32,7 @@ CREATE TABLE IF NOT EXISTS Zona (
 CREATE TABLE IF NOT EXISTS Materijal (
     Id INTEGER PRIMARY KEY,
     Naziv TEXT NOT NULL DEFAULT '',
-    Gustoca REAL,
-    ToplinskaProvodljivost REAL,
-    SpecificniToplinskiKapacitet REAL
+    Gustoca DOUBLE,
+    ToplinskaProvodljivost DOUBLE,
+    SpecificniToplinskiKapacitet DOUBLE
 );

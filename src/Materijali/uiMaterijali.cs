@@ -46,6 +46,8 @@ namespace Materijali
             if (Parent != null)
             {
                 DataTable materijali = ManageDB.GetTable(Upit);
+                // Novi materijal dobiva Id od baze kad se spremi.
+                materijali.Columns["Id"].AllowDBNull = true;
                 materijali.RowChanged += Materijali_Changed;
                 materijali.RowDeleted += Materijali_Changed;
                 dgvMaterijali.DataSource = materijali;

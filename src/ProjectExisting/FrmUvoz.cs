@@ -65,6 +65,7 @@ namespace ProjectExisting
             SharedGlobals.Instance.SetPreviousApplicationState();
             owner.FrmUvoz = null;
             owner.OnNewFormShowed(owner.FrmPostojeciProjekti);
+            owner.FrmPostojeciProjekti.PrikaziProjekte();
             if (uvezi)
             {
                 SharedEvents.OnChangeInfo("Uvoz projekata je završen.", DialogIcons.Information);

@@ -83,21 +83,20 @@ namespace ProjectExisting
         {
             Text = "Postojeći projekti";
             Controls.Add(flowLayoutPostojeciProjekti);
-            // Brisanje obavlja glavni Ribbon, koji se na događaj pretplatio prije ovog obrasca.
+            // Popis se gradi kad se postavi sučelje postojećih projekata i nakon brisanja, koje
+            // obavlja glavni Ribbon (on se na događaj pretplatio prije ovog obrasca).
+            Basics.SharedEvents.InterfaceChanged += (sender, e) =>
+            {
+                if (sender == uiPostojeciProjekti.Instance)
+                {
+                    PrikaziProjekte();
+                }
+            };
             KIBasic.Events.ExistingProjectDelete += (sender, e) => PrikaziProjekte();
         }
 
-        protected override void OnParentChanged(EventArgs e)
-        {
-            base.OnParentChanged(e);
-            if (Parent != null)
-            {
-                PrikaziProjekte();
-            }
-        }
-
         /// <summary>
-        /// Gradi pločice za projekte mape projekata, najnovije prve.
+        /// Gradi pločice za projekte mape projekata, najnovije prve; nijedna nije označena.
         /// </summary>
         public void PrikaziProjekte()
         {
@@ -110,6 +109,7 @@ namespace ProjectExisting
             {
                 flowLayoutPostojeciProjekti.Controls.Add(new comProjekt(project));
             }
+            KIBasic.Events.OnComProjectStateChanged(this, this);
         }
     }
 }

@@ -31,9 +31,14 @@ namespace ElneTro.Tests
         /// <summary>Title and text of every dialog answered in the current test.</summary>
         public static readonly List<string> Dialogs = new List<string>();
 
-        static App()
+        private static Thread thread;
+
+        /// <summary>
+        /// Starts the UI thread and opens the main window, once.
+        /// </summary>
+        private static void Start()
         {
-            Thread thread = new Thread(() =>
+            thread = new Thread(() =>
             {
                 foreach (Action action in work.GetConsumingEnumerable())
                 {
@@ -42,10 +47,12 @@ namespace ElneTro.Tests
             }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Run(() =>
+            work.Add(() =>
             {
                 // As Program.Main: documents are looked up relative to the program folder.
                 Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                // A user's home has a desktop, where Mono's file dialogs start.
+                Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Desktop"));
                 DeleteData();
                 new frmMain().Show();
                 Application.DoEvents();
@@ -88,6 +95,10 @@ namespace ElneTro.Tests
         /// </summary>
         public static void Run(Action action)
         {
+            if (thread == null)
+            {
+                Start();
+            }
             Exception error = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             work.Add(() =>
@@ -160,6 +171,44 @@ namespace ElneTro.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        #endregion
+
+        #region Projects
+
+        /// <summary>
+        /// A saved project made the way the program makes one (template copy, project row, name).
+        /// </summary>
+        public static FileInfo SavedProject(string fileName, string naziv)
+        {
+            string path = Path.Combine(Folder(ManageDocsDirectoryEnum.ProjectFolder), fileName);
+            System.IO.File.Copy(ManageDB.TemplateDB.DataBasePath, path);
+            string current = ManageDB.DataBasePath;
+            ManageDB.DataBasePath = path;
+            ManageDB.CreateNewProject();
+            ManageDB.ExecuteNonQuery("UPDATE Projekt SET Naziv = @p0", naziv);
+            ManageDB.DataBasePath = current;
+            return new FileInfo(path);
+        }
+
+        public static ProjectExisting.frmPostojeciProjekti ProjectList
+        {
+            get { return ProjectExisting.uiPostojeciProjekti.Instance.FrmPostojeciProjekti; }
+        }
+
+        public static ProjectExisting.comProjekt Tile(string fileName)
+        {
+            return ProjectList.flowLayoutPostojeciProjekti.Controls.Cast<ProjectExisting.comProjekt>().Single(t => t.ProjectDatabase.Name == fileName);
+        }
+
+        /// <summary>
+        /// A user's click (or double-click) on a control.
+        /// </summary>
+        public static void ClickControl(Control control, bool twice = false)
+        {
+            typeof(Control).GetMethod(twice ? "OnDoubleClick" : "OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            Pump();
         }
 
         #endregion
@@ -351,7 +400,7 @@ namespace ElneTro.Tests
 
         private static void AnswerDialogs(object sender, EventArgs e)
         {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !(f is KIBasic.DialogKIProgress));
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !(f is KIBasic.DialogKIProgress));
             if (dialog == null)
             {
                 waited = 0;
@@ -360,7 +409,15 @@ namespace ElneTro.Tests
             Dialogs.Add(dialog.Text + ": " + string.Join(" ", Controls(dialog).OfType<Label>().Select(l => l.Text)));
             if (answers.Count > 0)
             {
-                answers.Dequeue()(dialog);
+                try
+                {
+                    answers.Dequeue()(dialog);
+                }
+                catch (Exception error)
+                {
+                    unexpected.Add("answering " + Dialogs[Dialogs.Count - 1] + ": " + error);
+                    dialog.Close();
+                }
             }
             else if (++waited > 20)
             {
