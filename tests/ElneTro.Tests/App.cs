@@ -192,6 +192,14 @@ namespace ElneTro.Tests
             return new FileInfo(path);
         }
 
+        /// <summary>
+        /// A new project of that type, made with the main ribbon's "Novi projekt" menu.
+        /// </summary>
+        public static void NewProject(string type = "Glavni projekt i energetski certifikat")
+        {
+            Click(MainRibbon, type);
+        }
+
         public static ProjectExisting.frmPostojeciProjekti ProjectList
         {
             get { return ProjectExisting.uiPostojeciProjekti.Instance.FrmPostojeciProjekti; }

@@ -107,6 +107,117 @@ namespace ElneTro.Tests
         }
 
         /// <summary>
+        /// The start sequence of the main window (its Load), as Program.Main runs it.
+        /// </summary>
+        private static void Start()
+        {
+            typeof(System.Windows.Forms.Form).GetMethod("OnLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(App.Main, new object[] { EventArgs.Empty });
+            App.Pump();
+        }
+
+        /// <summary>
+        /// J1: the start shows the main ribbon, the existing projects and, in the orb, the newest
+        /// projects first.
+        /// </summary>
+        [Fact]
+        public void StartShowsTheProjectsAndTheRecentList()
+        {
+            App.Run(() =>
+            {
+                App.Reset();
+                File.SetLastWriteTime(App.SavedProject("a.kip", "Kuća A").FullName, DateTime.Now.AddDays(-1));
+                App.SavedProject("b.kip", "Kuća B");
+                Start();
+
+                Assert.Same(App.MainRibbon, KIBasic.Globals.Instance.ActiveRibbon);
+                Assert.Same(ProjectExisting.uiPostojeciProjekti.Instance, Basics.SharedGlobals.Instance.ActiveInterface);
+                Assert.Equal(2, App.ProjectList.flowLayoutPostojeciProjekti.Controls.Count);
+                Assert.Equal(new[] { "1. Kuća B", "2. Kuća A" }, App.MainRibbon.OrbDropDown.RecentItems.Select(i => i.Text));
+
+                App.ClickOrb(App.MainRibbon, "2. Kuća A");
+                Assert.Equal("Kuća A", Proracuni.ProjectNew.logNewProject.Instance.Naziv);
+            });
+        }
+
+        /// <summary>
+        /// J1, OpenWorkingProject: a project left in the working folder by an unclean exit is
+        /// reopened; of several, the newest readable one, the others go to the backup folder.
+        /// </summary>
+        [Fact]
+        public void StartReopensTheNewestWorkingProject()
+        {
+            App.Run(() =>
+            {
+                App.Reset();
+                string working = App.Folder(ManageDocsDirectoryEnum.WorkingFolder);
+                File.Move(App.SavedProject("stari.kip", "Stari").FullName, Path.Combine(working, "stari.kip"));
+                File.SetLastWriteTime(Path.Combine(working, "stari.kip"), DateTime.Now.AddDays(-1));
+                File.Move(App.SavedProject("novi.kip", "Novi").FullName, Path.Combine(working, "novi.kip"));
+                Start();
+
+                Assert.Same(App.ProjectRibbon, KIBasic.Globals.Instance.ActiveRibbon);
+                Assert.Same(ProjectNew.uiNewProject.Instance, Basics.SharedGlobals.Instance.ActiveInterface);
+                Assert.Equal("Novi", Proracuni.ProjectNew.logNewProject.Instance.Naziv);
+                Assert.Equal(new[] { "novi.kip" }, Directory.GetFiles(working).Select(Path.GetFileName));
+                Assert.Single(Directory.GetFiles(Path.Combine(App.Folder(ManageDocsDirectoryEnum.BackupDirectory), "stari.kip")));
+            });
+        }
+
+        /// <summary>
+        /// OpenWorkingProject: an unreadable working file goes to the recovery (backup) folder with
+        /// its warning; a readable one that cannot be loaded is backed up and deleted with its own
+        /// warning; either way the existing projects are shown.
+        /// </summary>
+        [Fact]
+        public void StartRecoversFromBrokenWorkingProjects()
+        {
+            App.Run(() =>
+            {
+                App.Reset();
+                string working = App.Folder(ManageDocsDirectoryEnum.WorkingFolder);
+                File.WriteAllText(Path.Combine(working, "pokvaren.kip"), "nije baza");
+                App.Answer(App.Button("U redu"));
+                Start();
+                Assert.Contains("pohranjen u mapu za oporavak", App.Dialogs.Last());
+                Assert.Empty(Directory.GetFiles(working));
+                Assert.Same(App.MainRibbon, KIBasic.Globals.Instance.ActiveRibbon);
+
+                File.Move(App.SavedProject("bez_zona.kip", "Bez zona").FullName, Path.Combine(working, "bez_zona.kip"));
+                ManageDB.DataBasePath = Path.Combine(working, "bez_zona.kip");
+                ManageDB.ExecuteNonQuery("DROP TABLE Zona");
+                ManageDB.DataBasePath = null;
+                App.Answer(App.Button("U redu"));
+                Start();
+                Assert.Contains("pohranjen u backup", App.Dialogs.Last());
+                Assert.Empty(Directory.GetFiles(working));
+                Assert.Single(Directory.GetFiles(Path.Combine(App.Folder(ManageDocsDirectoryEnum.BackupDirectory), "bez_zona.kip")));
+                Assert.Same(ProjectExisting.uiPostojeciProjekti.Instance, Basics.SharedGlobals.Instance.ActiveInterface);
+            });
+        }
+
+        /// <summary>
+        /// J4: "Izlaz iz programa" closes the main window (the test keeps it open afterwards).
+        /// </summary>
+        [Fact]
+        public void ExitClosesTheMainWindow()
+        {
+            App.Run(() =>
+            {
+                App.Reset();
+                bool closing = false;
+                System.Windows.Forms.FormClosingEventHandler keepOpen = (sender, e) =>
+                {
+                    closing = true;
+                    e.Cancel = true;
+                };
+                App.Main.FormClosing += keepOpen;
+                App.ClickOrb(App.MainRibbon, "Izlaz iz programa");
+                App.Main.FormClosing -= keepOpen;
+                Assert.True(closing);
+            });
+        }
+
+        /// <summary>
         /// J3: administrator rights are those of the effective user (root here).
         /// </summary>
         [Fact]
