@@ -53,7 +53,11 @@ namespace ElneTro
 
             SharedEvents.ChangeInfo += (message, icon) => lblStatus.Text = message;
             SharedEvents.UpdateApplicationTitle += title => Text = title;
-            SharedEvents.ProjectClosed += (sender, e) => lblStatus.Text = "";
+            SharedEvents.ProjectClosed += (sender, e) =>
+            {
+                lblStatus.Text = "";
+                tcSpremnici.Visible = false;
+            };
             Globals.Instance.ActiveRibbonChanged += Globals_ActiveRibbonChanged;
         }
 

@@ -169,7 +169,7 @@ namespace DataBase
 
         /// <summary>
         /// Sprema izmjene tablice natrag u trenutnu bazu (naredbe gradi SqliteCommandBuilder iz
-        /// upita; prvi stupac upita je ključ tablice, a novi redak u njemu dobiva Id iz baze).
+        /// upita, a retke traži po ključu).
         /// </summary>
         public static void SaveTable(DataTable table, string sql)
         {
@@ -177,13 +177,6 @@ namespace DataBase
             using (SqliteCommandBuilder builder = new SqliteCommandBuilder(adapter))
             {
                 builder.ConflictOption = ConflictOption.OverwriteChanges;
-                adapter.RowUpdated += (sender, e) =>
-                {
-                    if (e.StatementType == StatementType.Insert)
-                    {
-                        e.Row[0] = ExecuteScalar("SELECT last_insert_rowid()");
-                    }
-                };
                 adapter.Update(table);
             }
         }

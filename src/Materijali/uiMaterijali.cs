@@ -32,12 +32,22 @@ namespace Materijali
     {
         private const string Upit = "SELECT Id, Naziv, Gustoca, ToplinskaProvodljivost, SpecificniToplinskiKapacitet FROM Materijal";
 
-        private readonly DataGridView dgvMaterijali = new DataGridView { Dock = DockStyle.Fill };
+        // Novi materijal dodaje se gumbom: Monova tablica novi redak upisuje prazan, i to dvaput.
+        private readonly DataGridView dgvMaterijali = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false };
 
         public FrmMaterijali()
         {
             Text = "Materijali";
+            dgvMaterijali.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Naziv", HeaderText = "Naziv", Width = 250 });
+            dgvMaterijali.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Gustoca", HeaderText = "Gustoća ρ [kg/m³]", Width = 150 });
+            dgvMaterijali.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "ToplinskaProvodljivost", HeaderText = "Toplinska provodljivost λ [W/(m·K)]", Width = 250 });
+            dgvMaterijali.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "SpecificniToplinskiKapacitet", HeaderText = "Specifični toplinski kapacitet c [J/(kg·K)]", Width = 280 });
+            // Izmjena ćelije odmah završava izmjenu retka, pa se redak sprema.
+            dgvMaterijali.CellEndEdit += (sender, e) => BindingContext[dgvMaterijali.DataSource].EndCurrentEdit();
+            Button btnDodaj = new Button { Text = "Dodaj materijal", AutoSize = true, Dock = DockStyle.Top };
+            btnDodaj.Click += (sender, e) => ((DataTable)dgvMaterijali.DataSource).Rows.Add(null, "Novi materijal");
             Controls.Add(dgvMaterijali);
+            Controls.Add(btnDodaj);
         }
 
         protected override void OnParentChanged(EventArgs e)
@@ -46,28 +56,21 @@ namespace Materijali
             if (Parent != null)
             {
                 DataTable materijali = ManageDB.GetTable(Upit);
-                // Novi materijal dobiva Id od baze kad se spremi.
-                materijali.Columns["Id"].AllowDBNull = true;
+                // Novi materijal dobiva sljedeći slobodan Id.
+                object najveci = materijali.Compute("MAX(Id)", "");
+                materijali.Columns["Id"].AutoIncrement = true;
+                materijali.Columns["Id"].AutoIncrementSeed = najveci is DBNull ? 1 : Convert.ToInt64(najveci) + 1;
                 materijali.RowChanged += Materijali_Changed;
                 materijali.RowDeleted += Materijali_Changed;
                 dgvMaterijali.DataSource = materijali;
-                dgvMaterijali.Columns["Id"].Visible = false;
-                dgvMaterijali.Columns["Naziv"].HeaderText = "Naziv";
-                dgvMaterijali.Columns["Naziv"].Width = 250;
-                dgvMaterijali.Columns["Gustoca"].HeaderText = "Gustoća ρ [kg/m³]";
-                dgvMaterijali.Columns["ToplinskaProvodljivost"].HeaderText = "Toplinska provodljivost λ [W/(m·K)]";
-                dgvMaterijali.Columns["SpecificniToplinskiKapacitet"].HeaderText = "Specifični toplinski kapacitet c [J/(kg·K)]";
             }
         }
 
-        /// <summary>
-        /// Sprema se nakon što tablica završi s promjenom retka.
-        /// </summary>
         private void Materijali_Changed(object sender, DataRowChangeEventArgs e)
         {
             if (e.Action != DataRowAction.Commit)
             {
-                BeginInvoke((Action)(() => ManageDB.SaveTable((DataTable)sender, Upit)));
+                ManageDB.SaveTable((DataTable)sender, Upit);
             }
         }
     }

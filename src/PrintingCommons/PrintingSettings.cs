@@ -20,16 +20,16 @@ namespace PrintingCommons
     /// </summary>
     public class PrintingSettings
     {
-        [DisplayName("Elementi ispisa")]
+        [DisplayName("Elementi ispisa"), Category("Postavke ispisa")]
         public ElementiIspisaEnum ElementiIspisa { get; set; } = ElementiIspisaEnum.MainSet;
 
-        [DisplayName("Opseg ispisa")]
+        [DisplayName("Opseg ispisa"), Category("Postavke ispisa")]
         public PrintingScope Scope { get; set; } = PrintingScope.CIJELI_PROJEKT;
 
-        [DisplayName("Izlazna datoteka")]
+        [DisplayName("Izlazna datoteka"), Category("Postavke ispisa")]
         public string OutputFile { get; set; } = "";
 
-        [DisplayName("Putanju bira korisnik"), Description("Kad izlazna datoteka nije zadana, putanja se bira pri ispisu.")]
+        [DisplayName("Putanju bira korisnik"), Category("Postavke ispisa"), Description("Kad izlazna datoteka nije zadana, putanja se bira pri ispisu.")]
         public bool UserChoosesPathBool { get; set; } = true;
     }
 

@@ -13,9 +13,7 @@ namespace ProjectZone
         private readonly DataGridViewComboBoxColumn colVrstaZone = new DataGridViewComboBoxColumn
         {
             HeaderText = "Vrsta zone",
-            DataPropertyName = "IdVrsteZone",
-            DisplayMember = "Naziv",
-            ValueMember = "Id",
+            DataPropertyName = "NazivVrsteZone",
             Width = 200
         };
 
@@ -34,6 +32,15 @@ namespace ProjectZone
             dgvZone.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Naziv zone", DataPropertyName = "NazivZone", Width = 300 });
             dgvZone.Columns.Add(colVrstaZone);
             dgvZone.DataSource = ZonaCollectionBindingSource;
+            // Padajući popis vrste počinje od vrste zone (Monov popis inače počinje od prve vrste).
+            dgvZone.EditingControlShowing += (sender, e) =>
+            {
+                ComboBox vrste = e.Control as ComboBox;
+                if (vrste != null)
+                {
+                    vrste.SelectedItem = dgvZone.CurrentCell.Value;
+                }
+            };
             Controls.Add(dgvZone);
         }
 
@@ -45,7 +52,7 @@ namespace ProjectZone
             base.OnParentChanged(e);
             if (Parent != null && ZonaCollectionBindingSource.DataSource != ZonaCollection.Instance)
             {
-                colVrstaZone.DataSource = ZonaCollection.Instance.VrsteZone;
+                colVrstaZone.DataSource = ZonaCollection.Instance.VrsteZone.ConvertAll(vrsta => vrsta.Naziv);
                 ZonaCollectionBindingSource.DataSource = ZonaCollection.Instance;
             }
         }

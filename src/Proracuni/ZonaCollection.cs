@@ -61,12 +61,12 @@ namespace Proracuni.Zone
         }
 
         /// <summary>
-        /// Oznaka vrste zone, za odabir vrste u tablici zona.
+        /// Naziv vrste zone, za odabir vrste u tablici zona.
         /// </summary>
-        public int IdVrsteZone
+        public string NazivVrsteZone
         {
-            get { return _vrstaZone.Id; }
-            set { VrstaZone = ZonaCollection.Instance.VrsteZone.Find(v => v.Id == value); }
+            get { return _vrstaZone.Naziv; }
+            set { VrstaZone = ZonaCollection.Instance.VrsteZone.Find(v => v.Naziv == value); }
         }
     }
 

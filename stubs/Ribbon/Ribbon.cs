@@ -12,6 +12,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace System.Windows.Forms
 {
@@ -273,7 +274,8 @@ namespace System.Windows.Forms
             RibbonButton ribbonButton = item as RibbonButton;
             Image small = ribbonButton != null ? ribbonButton.SmallImage : null;
             Image image = large ? (item.Image ?? small) : (small ?? item.Image);
-            string text = item.Text;
+            // Runs of spaces, which the designer uses to break captions of large buttons, show as one.
+            string text = item.Text == null ? null : Regex.Replace(item.Text, " {2,}", " ");
             if (string.IsNullOrEmpty(text) && image == null)
                 text = item.ToolTip;
             bool dropDown = ribbonButton != null && ribbonButton.Style != RibbonButtonStyle.Normal;

@@ -295,11 +295,20 @@ namespace ElneTro.Tests
                 Assert.Same(Materijali.uiMaterijali.Instance, SharedGlobals.Instance.ActiveInterface);
                 DataGridView grid = Materijali.uiMaterijali.Instance.FrmMaterijali.Controls.OfType<DataGridView>().Single();
 
-                System.Data.DataTable materijali = (System.Data.DataTable)grid.DataSource;
-                materijali.Rows.Add(null, "Opeka", 1800.0, 0.81, 900.0);
-                App.Pump();
-                materijali.Rows[0]["ToplinskaProvodljivost"] = 0.78;
-                App.Pump();
+                // A new material is added and named, then its λ typed and corrected.
+                Action<string> type = text =>
+                {
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = text;
+                    grid.EndEdit();
+                    App.Pump();
+                };
+                App.ClickButton(Materijali.uiMaterijali.Instance.FrmMaterijali, "Dodaj materijal");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                type("Opeka");
+                grid.CurrentCell = grid.Rows[0].Cells[2];
+                type(0.81.ToString());
+                type(0.78.ToString());
 
                 ManageDB.DataBasePath = ManageDB.TemplateDB.DataBasePath;
                 Assert.Equal(0.78, ManageDB.ExecuteScalar("SELECT ToplinskaProvodljivost FROM Materijal WHERE Naziv = 'Opeka'"));

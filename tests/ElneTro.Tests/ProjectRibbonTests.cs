@@ -195,7 +195,7 @@ namespace ElneTro.Tests
                 Assert.Equal(new[] { "Građevni dijelovi", "Otvori" }, enabled());
 
                 App.Click(App.ProjectRibbon, "Glavni projekt i energetski certifikat");
-                ZonaCollection.Instance[0].IdVrsteZone = 3;
+                ZonaCollection.Instance[0].VrstaZone = ZonaCollection.Instance.VrsteZone[2];
                 Assert.DoesNotContain("Potrebna energija", enabled());
                 Assert.DoesNotContain("Rezultat proračuna", enabled());
                 Assert.Contains("Energetski certifikat", enabled());

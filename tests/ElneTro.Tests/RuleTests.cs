@@ -122,7 +122,7 @@ namespace ElneTro.Tests
                     zone.Add();
                     Zona nova = zone[1];
                     Assert.True(nova.VrstaZone.ChkNestambena);
-                    nova.IdVrsteZone = 3;
+                    nova.VrstaZone = zone.VrsteZone[2];
                     Assert.Equal(3L, ManageDB.ExecuteScalar("SELECT IdVrsteZone FROM Zona WHERE Id = @p0", nova.Id));
                     zone.Remove(nova);
                     Assert.Equal(1L, ManageDB.ExecuteScalar("SELECT COUNT(*) FROM Zona"));
@@ -262,8 +262,12 @@ namespace ElneTro.Tests
                 grid.CurrentCell = grid.Rows[1].Cells[0];
                 Assert.Same(ZonaCollection.Instance[1], form.ZonaCollectionBindingSource.Current);
                 grid.Rows[1].Cells[0].Value = "Poslovni dio";
-                grid.Rows[1].Cells[1].Value = 2;
+                grid.Rows[1].Cells[1].Value = "Nestambena";
                 App.Pump();
+                // Opening the type's drop-down and leaving it keeps the type.
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                grid.BeginEdit(true);
+                grid.EndEdit();
 
                 Assert.Equal("Poslovni dio", ManageDB.ExecuteScalar("SELECT Naziv FROM Zona WHERE Id = @p0", ZonaCollection.Instance[1].Id));
                 Assert.Equal(2L, ManageDB.ExecuteScalar("SELECT IdVrsteZone FROM Zona WHERE Id = @p0", ZonaCollection.Instance[1].Id));
