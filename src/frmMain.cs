@@ -99,7 +99,7 @@ namespace ElneTro
         }
 
         /// <summary>
-        /// Prikazuje sučelje i njegov trenutni, a inače prvi obrazac.
+        /// Prikazuje sučelje i njegov prvi obrazac.
         /// </summary>
         public void SetUserInterface(IUserInterface userInterface)
         {
@@ -107,7 +107,7 @@ namespace ElneTro
             KIBasic.Interface ui = userInterface as KIBasic.Interface;
             if (ui != null)
             {
-                ui.OnNewFormShowed(ui.CurrentForm ?? ui.FirstForm);
+                ui.OnNewFormShowed(ui.FirstForm);
             }
             SharedEvents.OnInterfaceChanged(userInterface);
             ucRibbonProject.HandleVrstaProjektaObjektaButtons();
@@ -128,30 +128,46 @@ namespace ElneTro
         }
 
         /// <summary>
-        /// Uklanja obrazac sučelja iz glavnog prozora; nakon toga nema aktivnog sučelja.
+        /// Skriva obrazac sučelja; nakon toga nema aktivnog sučelja.
         /// </summary>
         public void CloseUserInterface(IUserInterface userInterface)
         {
-            pnlSadrzaj.Controls.Clear();
+            if (prikazaniObrazac != null)
+            {
+                prikazaniObrazac.Hide();
+                prikazaniObrazac = null;
+            }
             lblNaslov.Text = "";
             SharedGlobals.Instance.ActiveInterface = null;
         }
 
+        private Form prikazaniObrazac;
+
         /// <summary>
-        /// Prikazuje obrazac u sredini prozora; vraća false kad je već bio prikazan.
+        /// Prikazuje obrazac u sredini prozora; vraća false kad je već bio prikazan. Jednom dodan
+        /// obrazac ostaje u prozoru i samo se skriva (pod Monom bi ponovno dodane kontrole dobile
+        /// nove prozore, a stari bi ostali vidljivi).
         /// </summary>
         internal bool ShowForm(Form form)
         {
-            if (pnlSadrzaj.Controls.Contains(form))
+            if (form == prikazaniObrazac)
             {
                 return false;
             }
-            pnlSadrzaj.Controls.Clear();
-            form.TopLevel = false;
-            form.FormBorderStyle = FormBorderStyle.None;
-            form.Dock = DockStyle.Fill;
-            pnlSadrzaj.Controls.Add(form);
+            if (prikazaniObrazac != null)
+            {
+                prikazaniObrazac.Hide();
+            }
+            if (!pnlSadrzaj.Controls.Contains(form))
+            {
+                form.TopLevel = false;
+                form.FormBorderStyle = FormBorderStyle.None;
+                form.Dock = DockStyle.Fill;
+                pnlSadrzaj.Controls.Add(form);
+            }
             form.Show();
+            form.BringToFront();
+            prikazaniObrazac = form;
             lblNaslov.Text = form.Text;
             return true;
         }

@@ -29,17 +29,11 @@ namespace KIBasic
         }
 
         /// <summary>
-        /// Obrazac sučelja prikazan zadnji.
-        /// </summary>
-        public Form CurrentForm { get; private set; }
-
-        /// <summary>
         /// Prikazuje obrazac u glavnom prozoru; kad on dotad nije bio prikazan, mijenja se
         /// CommonFormElementsAbstract.CurrentForm.
         /// </summary>
         public void OnNewFormShowed(Form form)
         {
-            CurrentForm = form;
             if (ElneTro.frmMain.Instance.ShowForm(form))
             {
                 SharedUI.CommonFormElementsAbstract.OnCurrentFormChanged(form);

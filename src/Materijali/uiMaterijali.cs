@@ -50,10 +50,10 @@ namespace Materijali
             Controls.Add(btnDodaj);
         }
 
-        protected override void OnParentChanged(EventArgs e)
+        protected override void OnVisibleChanged(EventArgs e)
         {
-            base.OnParentChanged(e);
-            if (Parent != null)
+            base.OnVisibleChanged(e);
+            if (Visible)
             {
                 DataTable materijali = ManageDB.GetTable(Upit);
                 // Novi materijal dobiva sljedeći slobodan Id.

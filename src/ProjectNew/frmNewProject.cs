@@ -34,10 +34,10 @@ namespace ProjectNew
         /// <summary>
         /// Kad se obrazac prikaže, pokazuje podatke otvorenog projekta.
         /// </summary>
-        protected override void OnParentChanged(EventArgs e)
+        protected override void OnVisibleChanged(EventArgs e)
         {
-            base.OnParentChanged(e);
-            if (Parent != null)
+            base.OnVisibleChanged(e);
+            if (Visible)
             {
                 Osvjezi();
             }

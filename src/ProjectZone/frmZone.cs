@@ -17,10 +17,12 @@ namespace ProjectZone
             Width = 200
         };
 
+        private readonly DataGridView dgvZone;
+
         public frmZone()
         {
             Text = "Zone";
-            DataGridView dgvZone = new DataGridView
+            dgvZone = new DataGridView
             {
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
@@ -47,13 +49,17 @@ namespace ProjectZone
         /// <summary>
         /// Kad se obrazac prikaže, pokazuje zone otvorenog projekta.
         /// </summary>
-        protected override void OnParentChanged(System.EventArgs e)
+        protected override void OnVisibleChanged(System.EventArgs e)
         {
-            base.OnParentChanged(e);
-            if (Parent != null && ZonaCollectionBindingSource.DataSource != ZonaCollection.Instance)
+            base.OnVisibleChanged(e);
+            if (Visible && ZonaCollectionBindingSource.DataSource != ZonaCollection.Instance)
             {
+                // Tablica se ponovno povezuje: Monova tablica inače zadržava stupce i redak
+                // prethodnog popisa.
+                dgvZone.DataSource = null;
                 colVrstaZone.DataSource = ZonaCollection.Instance.VrsteZone.ConvertAll(vrsta => vrsta.Naziv);
                 ZonaCollectionBindingSource.DataSource = ZonaCollection.Instance;
+                dgvZone.DataSource = ZonaCollectionBindingSource;
             }
         }
     }

@@ -19,8 +19,23 @@ namespace ElneTro.Tests
         }
 
         /// <summary>
+        /// A project with three zones closed on its zone form with the third row current.
+        /// </summary>
+        private static void CloseProjectOnItsThirdZone()
+        {
+            App.NewProject();
+            ZonaCollection.Instance.Add();
+            ZonaCollection.Instance.Add();
+            App.Click(App.ProjectRibbon, "Zone");
+            ProjectNew.uiNewProject.Instance.FrmZone.ZonaCollectionBindingSource.Position = 2;
+            App.Answer(App.Button("Ne"));
+            App.Click(App.ProjectRibbon, "Zatvori projekt");
+        }
+
+        /// <summary>
         /// M1: "Novi projekt" makes a project file from the template and opens it in the project
-        /// ribbon with the project type checked and the project data interface shown.
+        /// ribbon with the project type checked and its basic data shown, also after a project was
+        /// closed on its zone form.
         /// </summary>
         [Fact]
         public void NewProjectOpensInTheProjectRibbon()
@@ -28,10 +43,12 @@ namespace ElneTro.Tests
             App.Run(() =>
             {
                 App.Reset();
+                CloseProjectOnItsThirdZone();
                 App.Click(App.MainRibbon, "Idejni projekt");
 
                 Assert.Same(App.ProjectRibbon, KIBasic.Globals.Instance.ActiveRibbon);
                 Assert.Same(ProjectNew.uiNewProject.Instance, SharedGlobals.Instance.ActiveInterface);
+                Assert.Same(ProjectNew.uiNewProject.Instance.FrmNewProject, SharedUI.CommonFormElementsAbstract.CurrentForm);
                 Assert.True(App.Item(App.ProjectRibbon, "Idejni projekt").Checked);
                 Assert.False(App.Item(App.ProjectRibbon, "Glavni projekt i energetski certifikat").Checked);
                 Assert.Equal(2L, ManageDB.ExecuteScalar("SELECT IdVrsteProjekta FROM Projekt"));
@@ -73,7 +90,9 @@ namespace ElneTro.Tests
         }
 
         /// <summary>
-        /// M3: "Otvori projekt" opens the selected project's working copy in the project ribbon.
+        /// M3: "Otvori projekt" opens the selected project's working copy in the project ribbon at
+        /// its basic data, also after a project was closed on its zone form; its zone form then
+        /// shows its own zone.
         /// </summary>
         [Fact]
         public void OpenProjectOpensTheSelectedProject()
@@ -82,6 +101,7 @@ namespace ElneTro.Tests
             {
                 App.Reset();
                 App.SavedProject("a.kip", "Kuća A");
+                CloseProjectOnItsThirdZone();
                 App.Click(App.MainRibbon, "Postojeći projekti");
                 App.ClickControl(App.Tile("a.kip"));
                 App.Click(App.MainRibbon, "Otvori projekt");
@@ -90,6 +110,11 @@ namespace ElneTro.Tests
                 Assert.Equal(Path.Combine(App.Folder(ManageDocsDirectoryEnum.WorkingFolder), "a.kip"), ManageDB.DataBasePath);
                 Assert.Equal("Kuća A", Proracuni.ProjectNew.logNewProject.Instance.Naziv);
                 Assert.True(App.Docs.isProjectSaved());
+                Assert.Same(ProjectNew.uiNewProject.Instance.FrmNewProject, SharedUI.CommonFormElementsAbstract.CurrentForm);
+
+                App.Click(App.ProjectRibbon, "Zone");
+                DataGridView grid = ProjectNew.uiNewProject.Instance.FrmZone.Controls.OfType<DataGridView>().Single();
+                Assert.Equal(new object[] { "Zona 1" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[0].Value));
             });
         }
 

@@ -269,6 +269,8 @@ namespace ElneTro.Tests
                 App.Click(App.ProjectRibbon, "Zone");
                 App.Click(App.ProjectRibbon, "Zatvori zone");
                 Assert.Same(ProjectNew.uiNewProject.Instance, SharedGlobals.Instance.ActiveInterface);
+                Assert.Same(ProjectNew.uiNewProject.Instance.FrmNewProject, CommonFormElementsAbstract.CurrentForm);
+                Assert.False(Enabled("Dodaj"));
             });
         }
 
