@@ -65,7 +65,8 @@ namespace PrintingCommons
 
         /// <summary>
         /// Zapisuje dokument opsega ispisa u datoteku (prazan naziv: izlazna datoteka iz postavki),
-        /// uz zaglavlje i podnožje kad je printArtificialHeaderAndFooter true.
+        /// uz zaglavlje i podnožje kad je printArtificialHeaderAndFooter true. Elementi ispisa su
+        /// isti kao u pregledu: bez zona za INFO.
         /// </summary>
         public void CreateOutputFile(string outputFile, PrintingSettings settings, bool printArtificialHeaderAndFooter, bool overwrite)
         {
@@ -77,7 +78,7 @@ namespace PrintingCommons
                     writer.WriteLine(Settings.Instance.AppName + " | " + naslov + " | " + DateTime.Now.ToString("dd.MM.yyyy. HH:mm"));
                     writer.WriteLine(new string('-', 60));
                 }
-                writer.Write(Tekst(naslov, true));
+                writer.Write(Tekst(naslov, settings.ElementiIspisa != ElementiIspisaEnum.INFO));
                 if (printArtificialHeaderAndFooter)
                 {
                     writer.WriteLine(new string('-', 60));

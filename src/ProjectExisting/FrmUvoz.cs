@@ -62,7 +62,9 @@ namespace ProjectExisting
             {
                 file.Delete();
             }
-            SharedGlobals.Instance.SetPreviousApplicationState();
+            // Uvoz počinje samo s početne stranice, pa se na nju i vraća (prethodno stanje nije
+            // početna stranica kad je za vrijeme uvoza otvoren i zatvoren projekt).
+            SharedGlobals.Instance.ApplicationState = SharedGlobals.AppState.StartPage;
             owner.FrmUvoz = null;
             owner.OnNewFormShowed(owner.FrmPostojeciProjekti);
             owner.FrmPostojeciProjekti.PrikaziProjekte();
@@ -70,6 +72,7 @@ namespace ProjectExisting
             {
                 SharedEvents.OnChangeInfo("Uvoz projekata je završen.", DialogIcons.Information);
             }
+            Dispose();
         }
     }
 }

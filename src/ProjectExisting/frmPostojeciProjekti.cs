@@ -96,7 +96,8 @@ namespace ProjectExisting
         }
 
         /// <summary>
-        /// Gradi pločice za projekte mape projekata, najnovije prve; nijedna nije označena.
+        /// Gradi pločice za projekte mape projekata, najnovije prve; nijedna nije označena. S njima
+        /// se iznova gradi i popis nedavnih projekata u izborniku.
         /// </summary>
         public void PrikaziProjekte()
         {
@@ -110,6 +111,7 @@ namespace ProjectExisting
                 flowLayoutPostojeciProjekti.Controls.Add(new comProjekt(project));
             }
             KIBasic.Events.OnComProjectStateChanged(this, this);
+            ElneTro.frmMain.Instance.ucRibbonMain.LoadRecentProjectList();
         }
     }
 }

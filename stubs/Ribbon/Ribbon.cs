@@ -340,7 +340,7 @@ namespace System.Windows.Forms
 
         private static Button NewButton(string text, object tag)
         {
-            Button button = new Button { Text = text, Tag = tag, FlatStyle = FlatStyle.Flat, UseVisualStyleBackColor = false, Padding = Padding.Empty };
+            Button button = new HoverButton { Text = text, Tag = tag, FlatStyle = FlatStyle.Flat, UseVisualStyleBackColor = false, Padding = Padding.Empty };
             button.FlatAppearance.BorderColor = LineColor;
             button.FlatAppearance.BorderSize = 0;
             button.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 236, 180);
@@ -348,6 +348,30 @@ namespace System.Windows.Forms
         }
 
         private int Measure(string text) => TextRenderer.MeasureText(text ?? string.Empty, Font).Width;
+
+        /// <summary>A Button drawn without its hover colour once its click is handled away from the
+        /// mouse (a dialog took it) or it is disabled; Mono keeps the colour until the mouse passes
+        /// over the button again.</summary>
+        private class HoverButton : Button
+        {
+            protected override void OnClick(EventArgs e)
+            {
+                base.OnClick(e);
+                EndHover();
+            }
+
+            protected override void OnEnabledChanged(EventArgs e)
+            {
+                base.OnEnabledChanged(e);
+                EndHover();
+            }
+
+            private void EndHover()
+            {
+                if (!IsDisposed && (!Enabled || !ClientRectangle.Contains(PointToClient(MousePosition))))
+                    OnMouseLeave(EventArgs.Empty);
+            }
+        }
     }
 
     /// <summary>The orb (application) menu's content; the ribbon shows it as a ContextMenuStrip.</summary>

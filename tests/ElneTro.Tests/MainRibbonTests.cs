@@ -119,7 +119,8 @@ namespace ElneTro.Tests
         }
 
         /// <summary>
-        /// M4: "Obriši projekt" asks, deletes the project and (second answer) its backups.
+        /// M4: "Obriši projekt" asks, deletes the project and (second answer) its backups; neither
+        /// the list nor the orb's recent list names it any more.
         /// </summary>
         [Fact]
         public void DeleteProjectRemovesItAndItsBackups()
@@ -142,6 +143,7 @@ namespace ElneTro.Tests
                 Assert.False(Directory.Exists(backups));
                 Assert.Equal(new[] { "b.kip" }, App.ProjectList.flowLayoutPostojeciProjekti.Controls.Cast<ProjectExisting.comProjekt>().Select(t => t.ProjectDatabase.Name));
                 Assert.False(App.Item(App.MainRibbon, "Obriši projekt").Enabled);
+                Assert.Equal(new[] { "1. Kuća B" }, App.MainRibbon.OrbDropDown.RecentItems.Select(i => i.Text));
             });
         }
 
@@ -201,7 +203,8 @@ namespace ElneTro.Tests
 
         /// <summary>
         /// M7: "Uvoz projekata" unpacks an archive, and the import form brings its projects into
-        /// the projects folder (a taken name gets a free one) and ends the import.
+        /// the projects folder (a taken name gets a free one) and ends the import, also after a
+        /// project was opened and closed during the import.
         /// </summary>
         [Fact]
         public void ImportBringsTheArchivedProjectsIn()
@@ -226,6 +229,16 @@ namespace ElneTro.Tests
                 Assert.Equal(SharedGlobals.AppState.StartPage, SharedGlobals.Instance.ApplicationState);
                 Assert.Null(ProjectExisting.uiPostojeciProjekti.Instance.FrmUvoz);
                 Assert.Same(App.ProjectList, SharedUI.CommonFormElementsAbstract.CurrentForm);
+
+                App.Answer(App.File(archive));
+                App.Click(App.MainRibbon, "Uvoz projekata");
+                App.Click(App.MainRibbon, "Postojeći projekti");
+                App.ClickControl(App.Tile("b.kip"), true);
+                App.Click(App.ProjectRibbon, "Zatvori projekt");
+                App.ClickButton(ProjectExisting.uiPostojeciProjekti.Instance.FrmUvoz, "Odustani");
+                App.Answer(App.Cancel());
+                App.Click(App.MainRibbon, "Uvoz projekata");
+                Assert.Equal(SharedGlobals.AppState.StartPage, SharedGlobals.Instance.ApplicationState);
             });
         }
 

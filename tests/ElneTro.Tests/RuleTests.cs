@@ -302,8 +302,9 @@ namespace ElneTro.Tests
         #region Printing
 
         /// <summary>
-        /// The output document holds the open project's data for its scope, with the header and
-        /// footer only when asked; a set output file is written without asking.
+        /// The output document holds the open project's data for its scope and the preview's
+        /// elements (INFO: no zones), with the header and footer only when asked; a set output
+        /// file is written without asking.
         /// </summary>
         [Fact]
         public void OutputFileHoldsTheProjectForItsScope()
@@ -323,7 +324,7 @@ namespace ElneTro.Tests
                     Assert.StartsWith("ElneTro | Energetska iskaznica", text);
                     Assert.Contains("Vrsta projekta: Idejni projekt", text);
                     Assert.Contains("Vrsta objekta: Stambene zgrade", text);
-                    Assert.Contains("1. Zona 1 (Stambena)", text);
+                    Assert.DoesNotContain("Zone:", text);
                     Assert.Contains("Kraj ispisa", text);
                     Assert.Contains("Podaci o projektu", printing.FrmPrintingOptions.Pregled);
                     Assert.DoesNotContain("Zone:", printing.FrmPrintingOptions.Pregled);
