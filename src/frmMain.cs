@@ -136,6 +136,7 @@ namespace ElneTro
             {
                 prikazaniObrazac.Hide();
                 prikazaniObrazac = null;
+                SharedUI.CommonFormElementsAbstract.OnCurrentFormChanged(null);
             }
             lblNaslov.Text = "";
             SharedGlobals.Instance.ActiveInterface = null;

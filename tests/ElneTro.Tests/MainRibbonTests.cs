@@ -35,7 +35,7 @@ namespace ElneTro.Tests
         /// <summary>
         /// M1: "Novi projekt" makes a project file from the template and opens it in the project
         /// ribbon with the project type checked and its basic data shown, also after a project was
-        /// closed on its zone form.
+        /// closed on its zone form (whose zone buttons are then disabled).
         /// </summary>
         [Fact]
         public void NewProjectOpensInTheProjectRibbon()
@@ -51,6 +51,7 @@ namespace ElneTro.Tests
                 Assert.Same(ProjectNew.uiNewProject.Instance.FrmNewProject, SharedUI.CommonFormElementsAbstract.CurrentForm);
                 Assert.True(App.Item(App.ProjectRibbon, "Idejni projekt").Checked);
                 Assert.False(App.Item(App.ProjectRibbon, "Glavni projekt i energetski certifikat").Checked);
+                Assert.False(App.Item(App.ProjectRibbon, "Obriši").Enabled);
                 Assert.Equal(2L, ManageDB.ExecuteScalar("SELECT IdVrsteProjekta FROM Projekt"));
                 Assert.Equal(1, ZonaCollection.Instance.Count);
                 Assert.Equal(Path.GetDirectoryName(ManageDB.DataBasePath), App.Folder(ManageDocsDirectoryEnum.WorkingFolder));
