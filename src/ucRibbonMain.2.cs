@@ -262,6 +262,7 @@ namespace ElneTro
                         System.Threading.Thread.Sleep(500);
                     }
                 }
+                zip.Dispose();
                 if (!saved)
                 {
                     KIBasic.DialogKIOk okbox = new KIBasic.DialogKIOk();

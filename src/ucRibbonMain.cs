@@ -395,9 +395,8 @@ namespace ElneTro
 
         public void loadRecentProjectList()
         {
-            // Any failure while reading the projects is swallowed. The recent items are cleared
-            // only inside setRecentlyProject, so on a failure the menu keeps whatever it showed
-            // before.
+            // A failure while reading the projects empties the menu, so it names no project that
+            // may be gone.
             try
             {
                 List<recentProject> recentProjectListItem = getRecentProjectList();
@@ -405,6 +404,7 @@ namespace ElneTro
             }
             catch (Exception)
             {
+                setRecentlyProject(new List<recentProject>());
             }
         }
 
@@ -433,38 +433,47 @@ namespace ElneTro
                 isTekucaBaza = true;
             }
 
-            foreach (FileInfo item in files)
+            try
             {
-
-                // The loop stops once the counter passes the configured maximum.
-                // setRecentlyProject applies its own limit again when it fills the menu.
-                if (file_value > Settings.RecentProjectsInOrb_MaxNumber)
+                foreach (FileInfo item in files)
                 {
-                    break;
-                }
 
-                // Each project file is opened by pointing the shared database path at it, because
-                // the ID and name are read through that path. The path is cleared again before the
-                // next file.
-                DataBase.ManageDB.DataBasePath = item.FullName;
+                    // The loop stops once the counter passes the configured maximum.
+                    // setRecentlyProject applies its own limit again when it fills the menu.
+                    if (file_value > Settings.RecentProjectsInOrb_MaxNumber)
+                    {
+                        break;
+                    }
+
+                    // Each project file is opened by pointing the shared database path at it, because
+                    // the ID and name are read through that path. The path is cleared again before the
+                    // next file.
+                    DataBase.ManageDB.DataBasePath = item.FullName;
                 
-                recentProject rp = new recentProject(DataBase.ManageDB.GetProjectID());
-                rp.Name = DataBase.ManageDB.GetProjectName();
-                // The FileInfo is fetched again from the project folder by file name. If no file
-                // with that name is found, indexing [0] throws.
-                rp.ProjectFile = projektFilePath.GetFiles(item.Name)[0];                // daj točan file
+                    recentProject rp = new recentProject(DataBase.ManageDB.GetProjectID());
+                    rp.Name = DataBase.ManageDB.GetProjectName();
+                    // The FileInfo is fetched again from the project folder by file name. If no file
+                    // with that name is found, indexing [0] throws.
+                    rp.ProjectFile = projektFilePath.GetFiles(item.Name)[0];                // daj točan file
 
-                DataBase.ManageDB.DataBasePath = null;
+                    DataBase.ManageDB.DataBasePath = null;
 
-                recentProjectListItem.Add(rp);
-                file_value++;
+                    recentProjectListItem.Add(rp);
+                    file_value++;
+                }
             }
-
-            // The saved path is restored only when one was set before the loop. If none was open,
-            // the path stays null after the loop.
-            if (isTekucaBaza)
+            finally
             {
-                DataBase.ManageDB.DataBasePath = tekucaBaza;
+                // The saved path is restored when one was set before the loop, else cleared, also
+                // when reading a file throws.
+                if (isTekucaBaza)
+                {
+                    DataBase.ManageDB.DataBasePath = tekucaBaza;
+                }
+                else
+                {
+                    DataBase.ManageDB.DataBasePath = null;
+                }
             }
             projektFilePath = null;
             return recentProjectListItem;

@@ -190,9 +190,9 @@ namespace ElneTro
                 DataBase.ManageDB.DataBasePath = currentFile;
             }
 
-            // The old working file is deleted in every case, even after a failed save; if the
-            // delete fails, the whole operation is reported as failed.
-            if( !documents.DeleteFile( actualFile, false ) )
+            // The old working file is deleted only after a successful save; if the delete fails,
+            // the whole operation is reported as failed.
+            if( UspjesnoSpremiKaoProjekt && !documents.DeleteFile( actualFile, false ) )
                 UspjesnoSpremiKaoProjekt = false;
 
             if( UspjesnoSpremiKaoProjekt )

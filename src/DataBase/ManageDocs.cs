@@ -204,7 +204,8 @@ namespace DataBase
         }
 
         /// <summary>
-        /// Sprema projekt pod nazivom koji korisnik odabere; kad odustane, vraća radnu kopiju.
+        /// Sprema projekt pod nazivom koji korisnik odabere; kad odustane ili kopiranje ne uspije,
+        /// vraća radnu kopiju.
         /// </summary>
         public FileInfo saveProjectAs(string projectFilePath)
         {
@@ -216,8 +217,14 @@ namespace DataBase
                 dialog.RestoreDirectory = true;
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    File.Copy(Normalize(projectFilePath), dialog.FileName, true);
-                    return new FileInfo(dialog.FileName);
+                    try
+                    {
+                        File.Copy(Normalize(projectFilePath), dialog.FileName, true);
+                        return new FileInfo(dialog.FileName);
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
             }
             return new FileInfo(Normalize(projectFilePath));

@@ -145,6 +145,16 @@ namespace ElneTro.Tests
                 Assert.Equal(new[] { "b.kip" }, App.ProjectList.flowLayoutPostojeciProjekti.Controls.Cast<ProjectExisting.comProjekt>().Select(t => t.ProjectDatabase.Name));
                 Assert.False(App.Item(App.MainRibbon, "Obriši projekt").Enabled);
                 Assert.Equal(new[] { "1. Kuća B" }, App.MainRibbon.OrbDropDown.RecentItems.Select(i => i.Text));
+
+                // A file in the projects folder that is not a project: the recent list no longer
+                // names the deleted project, and no database is left open on that file.
+                File.WriteAllText(Path.Combine(Projects, "pokvaren.kip"), "nije baza");
+                App.ClickControl(App.Tile("b.kip"));
+                App.Answer(App.Button("Da"), App.Button("Da"));
+                App.Click(App.MainRibbon, "Obriši projekt");
+                Assert.Equal(new[] { "pokvaren.kip" }, Directory.GetFiles(Projects).Select(Path.GetFileName));
+                Assert.Empty(App.MainRibbon.OrbDropDown.RecentItems);
+                Assert.Null(ManageDB.DataBasePath);
             });
         }
 

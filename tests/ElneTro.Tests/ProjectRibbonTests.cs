@@ -74,6 +74,13 @@ namespace ElneTro.Tests
                 Assert.Equal(old, ManageDB.DataBasePath);
                 Assert.True(File.Exists(old));
 
+                // A place where the copy cannot be written: the same failure, the project kept.
+                App.Answer(App.File("/proc/kuca.kip"), App.Button("U redu"));
+                App.Click(App.ProjectRibbon, "Spremi promjene kao novi projekt...");
+                Assert.Contains("nije spremljen", App.Dialogs.Last());
+                Assert.Equal(old, ManageDB.DataBasePath);
+                Assert.True(File.Exists(old));
+
                 App.Answer(App.File(Path.Combine(Projects, "kuca.kip")), App.Button("U redu"));
                 App.Click(App.ProjectRibbon, "Spremi promjene kao novi projekt...");
                 Assert.Contains("uspješno spremljen", App.Dialogs.Last());
